@@ -1,3 +1,10 @@
+namespace Com.Bumptech.Glide {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.bumptech.glide']/class[@name='Priority']"
+	[global::Android.Runtime.Register ("com/bumptech/glide/Priority", DoNotGenerateAcw=true)]
+	public sealed partial class Priority : global::Java.Lang.Object {
+	}
+}
 namespace Com.Bumptech.Glide.Load {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.bumptech.glide.load']/interface[@name='ResourceDecoder']"
@@ -43,6 +50,31 @@ namespace Com.Bumptech.Glide.Load {
 		[global::Android.Runtime.Register ("transform", "(Landroid/content/Context;Lcom/bumptech/glide/load/engine/Resource;II)Lcom/bumptech/glide/load/engine/Resource;", "GetTransform_Landroid_content_Context_Lcom_bumptech_glide_load_engine_Resource_IIHandler:Com.Bumptech.Glide.Load.ITransformationInvoker, Glide")]
 		global::Com.Bumptech.Glide.Load.Engine.IResource Transform (global::Android.Content.Context p0, global::Com.Bumptech.Glide.Load.Engine.IResource p1, int p2, int p3);
 
+	}
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.bumptech.glide.load']/class[@name='DataSource']"
+	[global::Android.Runtime.Register ("com/bumptech/glide/load/DataSource", DoNotGenerateAcw=true)]
+	public sealed partial class DataSource : global::Java.Lang.Object {
+	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.bumptech.glide.load']/interface[@name='Encoder']"
+	[global::Android.Runtime.Register ("com/bumptech/glide/load/Encoder", "", "Com.Bumptech.Glide.Load.IEncoderInvoker")]
+	public interface IEncoder : global::Android.Runtime.IJavaObject, global::System.IDisposable {
+	}
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.bumptech.glide.load']/class[@name='EncodeStrategy']"
+	[global::Android.Runtime.Register ("com/bumptech/glide/load/EncodeStrategy", DoNotGenerateAcw=true)]
+	public sealed partial class EncodeStrategy : global::Java.Lang.Object {
+	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.bumptech.glide.load']/interface[@name='Key']"
+	[global::Android.Runtime.Register ("com/bumptech/glide/load/Key", "", "Com.Bumptech.Glide.Load.IKeyInvoker")]
+	public interface IKey : global::Android.Runtime.IJavaObject, global::System.IDisposable {
+	}
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.bumptech.glide.load']/class[@name='Options']"
+	[global::Android.Runtime.Register ("com/bumptech/glide/load/Options", DoNotGenerateAcw=true)]
+	public sealed partial class Options : global::Java.Lang.Object {
 	}
 }
 namespace Com.Bumptech.Glide.Load.Data {
